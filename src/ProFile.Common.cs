@@ -107,6 +107,14 @@ namespace ProFile.Controls
 	public enum ItemType { None, FormatGroup, DeviceGroup, SubItem }
 	
 	public delegate void ProfileEventHandler(object sender, ProfileEventArgs e);
+	/// <summary>
+	/// Profile事件参数
+	/// Profile:事件相关的配置信息
+	/// </summary>
+	public class ProfileEventArgs : EventArgs
+	{
+		public ProfileInfo Profile;
+	}
 	#endregion
 	#region 配置文件参数
 	
